@@ -1,0 +1,7 @@
+namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
+{
+    public enum ScWorkflowParameter
+    {
+        RestoreFileModel, RestoreSnapVaultModel, RestoreVolumeModel
+    }
+}

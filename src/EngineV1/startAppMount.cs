@@ -1,0 +1,41 @@
+namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="startAppMount", WrapperNamespace="http://engine.snapcreator.galdalor.com/", IsWrapped=true)]
+    public class startAppMount {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=0)]
+        public string profileName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=1)]
+        public string configName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=2)]
+        public string snapshotName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=3)]
+        public string volumeName;
+        
+        [System.Xml.Serialization.XmlElementAttribute("parameters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=4)]
+        public GaldaLor.SnapCreatorPS.Server.EngineV1.paramItem[] parameters;
+        
+        public startAppMount() {
+        }
+        
+        public startAppMount(string profileName, string configName, string snapshotName, string volumeName, GaldaLor.SnapCreatorPS.Server.EngineV1.paramItem[] parameters) {
+            this.profileName = profileName;
+            this.configName = configName;
+            this.snapshotName = snapshotName;
+            this.volumeName = volumeName;
+            this.parameters = parameters;
+        }
+    }
+}

@@ -1,0 +1,36 @@
+namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="startRestoreOfSnapvault", WrapperNamespace="http://engine.snapcreator.galdalor.com/", IsWrapped=true)]
+    public class startRestoreOfSnapvault {
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=0)]
+        public string profileName;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=1)]
+        public string configName;
+        
+        [System.Xml.Serialization.XmlElementAttribute("restoreSnapVaults", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=2)]
+        public RestoreSnapVaultModel[] restoreSnapVaults;
+        
+        [System.Xml.Serialization.XmlElementAttribute("parameters", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://engine.snapcreator.galdalor.com/", Order=3)]
+        public GaldaLor.SnapCreatorPS.Server.EngineV1.paramItem[] parameters;
+        
+        public startRestoreOfSnapvault() {
+        }
+        
+        public startRestoreOfSnapvault(string profileName, string configName, RestoreSnapVaultModel[] restoreSnapVaults, GaldaLor.SnapCreatorPS.Server.EngineV1.paramItem[] parameters) {
+            this.profileName = profileName;
+            this.configName = configName;
+            this.restoreSnapVaults = restoreSnapVaults;
+            this.parameters = parameters;
+        }
+    }
+}

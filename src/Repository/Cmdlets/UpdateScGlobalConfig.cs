@@ -1,0 +1,75 @@
+using System;
+using System.Management.Automation;
+using GaldaLor.SnapCreatorPS.Server.RepositoryV1;
+
+namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
+{
+    /// <summary>
+    /// Updates either the global config that has no profile or one for a profile. ProfileName is
+    /// not bound from the pipeline, so every piped object goes to the same target.
+    /// </summary>
+    [Cmdlet(VerbsData.Update, "ScGlobalConfig", ConfirmImpact = ConfirmImpact.Medium,
+        SupportsShouldProcess = true)]
+    [OutputType(typeof(global))]
+    public class UpdateScGlobalConfig : ScRepositoryCmdlet
+    {
+        /// <summary>
+        /// Optional. Null or empty selects the global config that has no profile.
+        /// </summary>
+        [Parameter(Position = 0, HelpMessage = "The name of a profile containing the global config to update.")]
+        public String ProfileName { get; set; }
+         
+        [Parameter(Position = 1, Mandatory = true, ValueFromPipeline = true,
+            HelpMessage = "The global config object.")]
+        public global Global { get; set; }
+
+        [Parameter(HelpMessage = "Specify to write the result object to the pipeline.")]
+        public SwitchParameter PassThru { get; set; }
+
+        protected override void ProcessRecord()
+        {
+            try
+            {
+                // An empty string counts the same as no profile. Each branch has its own prompt
+                // text, so the user confirms the right target.
+                if (String.IsNullOrEmpty(ProfileName))
+                {
+                    if (ShouldProcess(String.Format("Updating global config."),
+                                     String.Format("Are you sure you want to update global config?"),
+                                     "Update global config"))
+                    {
+                        result result = Endpoint.RepositoryClientV1.updateGlobalConfig(Global);
+                        if (!CheckApiResult(result))
+                        {
+                            return;
+                        }
+                        if ((bool)PassThru)
+                        {
+                            // null reads back the global config that has no profile, matching the
+                            // update above.
+                            GetAndWriteGlobalConfigToPipeline(null);
+                        }
+                    }
+                }
+                else if (ShouldProcess(String.Format("Updating global config for profile {0}.", ProfileName),
+                                  String.Format("Are you sure you want to update global config for profile {0}?", ProfileName),
+                                  "Update global config for profile"))
+                {
+                    result result = Endpoint.RepositoryClientV1.updateGlobalConfigForProfile(ProfileName, Global);
+                    if (!CheckApiResult(result))
+                    {
+                        return;
+                    }
+                    if ((bool)PassThru)
+                    {
+                        GetAndWriteGlobalConfigToPipeline(ProfileName);
+                    }
+                }
+            }
+            catch (Exception e)
+            {
+                HandleApiException(e);
+            }
+        }
+    }
+}

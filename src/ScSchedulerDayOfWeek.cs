@@ -1,0 +1,7 @@
+namespace GaldaLor.SnapCreatorPS.Server
+{
+    public enum ScSchedulerDayOfWeek
+    {
+        Sunday, Monday, Tuesday, Wednesday, Thursday, Friday, Saturday
+    }
+}
