@@ -28,7 +28,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         {
             // Adds one inspector for each time the behavior is applied, tied to this behavior's
             // cmdlet.
-            behavior.MessageInspectors.Add(new ScClientMessageInspector(cmdlet));
+            behavior.ClientMessageInspectors.Add(new ScClientMessageInspector(cmdlet));
         }
  
         public void ApplyDispatchBehavior(ServiceEndpoint serviceEndpoint, EndpointDispatcher endpointDispatcher)

@@ -1,0 +1,3 @@
+namespace GaldaLor.SnapCreatorPS.Server.Exceptions
+{
+}
