@@ -70,29 +70,30 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             switch (endpoint)
             {
                 case ScEndpoint.EngineV1:
-                    // A server reporting an engine version below 1.0 falls through to the
+                    // A version not yet known (null, while Connect-ScServer asks for it) counts as
+                    // 1.0. A server reporting a version below 1.0 falls through to the
                     // ArgumentException below instead of getting a URL.
-                    if (Server.EngineVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.EngineVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("EngineService", "v1");
                     break;
                 case ScEndpoint.ExtRepositoryV1:
-                    if (Server.ExtRepositoryVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.ExtRepositoryVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("ExtendedRepositoryService", "v1");
                     break;
                 case ScEndpoint.RbacV1:
-                    if (Server.RbacVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.RbacVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("RbacService", "v1");
                     break;
                 case ScEndpoint.RepositoryV1:
-                    if (Server.RepositoryVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.RepositoryVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("RepositoryService", "v1");
                     break;
                 case ScEndpoint.SchedulerV1:
-                    if (Server.SchedulerVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.SchedulerVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("SchedulerService", "v1");
                     break;
                 case ScEndpoint.StorageV1:
-                    if (Server.StorageVersion.CompareTo(new Version(1, 0)) >= 0)
+                    if ((Server.StorageVersion ?? new Version(1, 0)).CompareTo(new Version(1, 0)) >= 0)
                         return Server.GetServiceUrl("StorageService", "v1");
                     break;
             }
@@ -117,8 +118,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
 
             // Behaviors and credentials must be set before the client first opens, which happens
             // on its first call.
-            endpoint.Endpoint.Behaviors.Add(this.EndpointBehavior);
-            endpoint.ClientCredentials.SupportInteractive = true;
+            endpoint.Endpoint.EndpointBehaviors.Add(this.EndpointBehavior);
             // Null is passed through when the server or its credentials are missing.
             endpoint.ClientCredentials.UserName.UserName = GetServerUserName();
             endpoint.ClientCredentials.UserName.Password = GetServerPassword();

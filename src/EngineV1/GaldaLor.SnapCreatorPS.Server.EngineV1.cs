@@ -11,18 +11,6 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
         public EngineClient() {
         }
         
-        public EngineClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public EngineClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public EngineClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public EngineClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

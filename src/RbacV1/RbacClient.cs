@@ -13,18 +13,6 @@ namespace GaldaLor.SnapCreatorPS.Server.RbacV1 {
         public RbacClient() {
         }
         
-        public RbacClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public RbacClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public RbacClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public RbacClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -12,18 +12,6 @@ namespace GaldaLor.SnapCreatorPS.Server.RepositoryV1 {
         public RepositoryClient() {
         }
         
-        public RepositoryClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public RepositoryClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public RepositoryClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public RepositoryClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

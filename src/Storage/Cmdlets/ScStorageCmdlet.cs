@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Storage.Cmdlets
     /// Base for storage cmdlets: opens the storage endpoint collection and turns API results into
     /// PowerShell errors.
     /// </summary>
-    public abstract class ScStorageCmdlet : Cmdlets.ScServerCmdlet
+    public abstract class ScStorageCmdlet : Server.Cmdlets.ScServerCmdlet
     {
         private static readonly ILog logger = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);
 
@@ -100,7 +100,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Storage.Cmdlets
 
         protected override void CreateEndpoint()
         {
-            Endpoint = new ScStorageEndpointCollection(Server, new Cmdlets.ScEndpointBehavior(this));
+            Endpoint = new ScStorageEndpointCollection(Server, new Server.Cmdlets.ScEndpointBehavior(this));
             // The endpoint is opened before callbacks are attached, so messages raised during Open
             // are not routed to the streams.
             Endpoint.Open();
