@@ -615,6 +615,8 @@ namespace GaldaLor.SnapCreatorPS.Server.RepositoryV1 {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://repository.snapcreator.galdalor.com/")]
     public enum configurationType {
+        
+        STANDARD,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.18408")]
