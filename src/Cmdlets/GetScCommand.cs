@@ -39,6 +39,18 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         public string[] Api { get; set; }
 
         /// <summary>
+        /// List the distinct categories.
+        /// </summary>
+        [Parameter(ParameterSetName = "categories", Mandatory = true)]
+        public SwitchParameter Categories { get; set; }
+
+        /// <summary>
+        /// List the distinct API names.
+        /// </summary>
+        [Parameter(ParameterSetName = "apis", Mandatory = true)]
+        public SwitchParameter Apis { get; set; }
+
+        /// <summary>
         /// BeginProcessing() for class GetScCommand.
         /// </summary>
         protected override void BeginProcessing()
@@ -46,11 +58,9 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             // The help file is expected in an en-US folder next to the module DLL, whatever
             // culture the session uses.
             string dll = MethodBase.GetCurrentMethod().DeclaringType.Assembly.Location;
-            // The path is split on the last backslash, which assumes a Windows path.
-            int ix = dll.LastIndexOf('\\');
-            // Remove(ix + 1) keeps the trailing backslash, so the relative file name can be
-            // appended directly.
-            string helpFile = dll.Remove(ix + 1) + @"en-US\SnapCreator.dll-Help.xml";
+            // Path.Combine uses the platform's directory separator, so this works on Windows and
+            // Linux alike.
+            string helpFile = Path.Combine(Path.GetDirectoryName(dll), "en-US", "SnapCreator.dll-Help.xml");
 
             if (!File.Exists(helpFile))
             {
