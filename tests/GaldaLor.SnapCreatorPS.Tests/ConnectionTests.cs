@@ -40,9 +40,10 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ConnectWithoutCredentialIsATerminatingError()
         {
-            var (output, errors) = PowerShellRunner.Run($"Connect-ScServer localhost -Port {server.Port}; 'after'");
-            Assert.Equal("CredentialsNotSpecified,GaldaLor.SnapCreatorPS.Server.Cmdlets.ConnectScServer", errors.Single().FullyQualifiedErrorId);
-            Assert.Empty(output);
+            var (output, errors) = PowerShellRunner.Run(
+                $"try {{ Connect-ScServer localhost -Port {server.Port} }} catch {{ $_.FullyQualifiedErrorId }}");
+            Assert.Empty(errors);
+            Assert.Equal("CredentialsNotSpecified,GaldaLor.SnapCreatorPS.Server.Cmdlets.ConnectScServer", output.Single().ToString());
         }
 
         [Theory]
