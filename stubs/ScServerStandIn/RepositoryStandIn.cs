@@ -13,6 +13,17 @@ namespace ScServerStandIn
         {
             return ApiVersion<ApiVersionResultData>();
         }
+
+        public result createProfile(createProfile1 request)
+        {
+            string name = request.profile?.name;
+            if (string.IsNullOrEmpty(name) || State.Profiles.ContainsKey(name))
+            {
+                return Fail<result>("Profile " + name + " is unnamed or exists already.");
+            }
+            State.Profiles[name] = new ProfileEntry { Profile = request.profile };
+            return new result();
+        }
     }
 
     /// <summary>A Repository profile: the profile, its optional profile global and its configs.</summary>
