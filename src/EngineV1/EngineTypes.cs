@@ -255,6 +255,32 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://engine.snapcreator.galdalor.com/")]
     public class FileModel : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string nameField;
+        
+        private string pathField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+                this.RaisePropertyChanged("name");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+                this.RaisePropertyChanged("path");
+            }
+        }
+        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string ProfileName { get; set; }
         
@@ -341,6 +367,58 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://engine.snapcreator.galdalor.com/")]
     public class SnapVaultModel : object, System.ComponentModel.INotifyPropertyChanged {
         
+        private string sourceField;
+        
+        private string destinationField;
+        
+        private string stateField;
+        
+        private string statusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string source {
+            get {
+                return this.sourceField;
+            }
+            set {
+                this.sourceField = value;
+                this.RaisePropertyChanged("source");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string destination {
+            get {
+                return this.destinationField;
+            }
+            set {
+                this.destinationField = value;
+                this.RaisePropertyChanged("destination");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+                this.RaisePropertyChanged("state");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+                this.RaisePropertyChanged("status");
+            }
+        }
+        
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string ProfileName { get; set; }
         
@@ -408,6 +486,10 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
         
         private string cloneNameField;
         
+        private string storageField;
+        
+        private string parentVolumeField;
+        
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
         public string cloneName {
             get {
@@ -416,6 +498,28 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
             set {
                 this.cloneNameField = value;
                 this.RaisePropertyChanged("cloneName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string storage {
+            get {
+                return this.storageField;
+            }
+            set {
+                this.storageField = value;
+                this.RaisePropertyChanged("storage");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string parentVolume {
+            get {
+                return this.parentVolumeField;
+            }
+            set {
+                this.parentVolumeField = value;
+                this.RaisePropertyChanged("parentVolume");
             }
         }
         
@@ -554,6 +658,71 @@ namespace GaldaLor.SnapCreatorPS.Server.EngineV1 {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://engine.snapcreator.galdalor.com/")]
     public class WorkflowStatusData : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int workflowIdField;
+        
+        private string actionField;
+        
+        private string profileNameField;
+        
+        private string configNameField;
+        
+        private string statusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public int workflowId {
+            get {
+                return this.workflowIdField;
+            }
+            set {
+                this.workflowIdField = value;
+                this.RaisePropertyChanged("workflowId");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string action {
+            get {
+                return this.actionField;
+            }
+            set {
+                this.actionField = value;
+                this.RaisePropertyChanged("action");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string profileName {
+            get {
+                return this.profileNameField;
+            }
+            set {
+                this.profileNameField = value;
+                this.RaisePropertyChanged("profileName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string configName {
+            get {
+                return this.configNameField;
+            }
+            set {
+                this.configNameField = value;
+                this.RaisePropertyChanged("configName");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+                this.RaisePropertyChanged("status");
+            }
+        }
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         

@@ -31,8 +31,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
                 IntervalMsec = 5000;
             }
             // Copies the start messages so that poll messages can be appended and the full history
-            // returned with -PassThru. This throws if InputObject.messages is null.
-            List<messageItem> messages = new List<messageItem>(InputObject.messages);
+            // returned with -PassThru.
+            List<messageItem> messages = new List<messageItem>(InputObject.messages ?? new messageItem[0]);
             foreach(messageItem messageItem in messages)
             {
                 WriteVerbose(messageItem.message);
