@@ -218,14 +218,13 @@ namespace ScServerStandIn
 
         public ProfileConfigNamesListResultData queryConfigsForAllProfiles(queryConfigsForAllProfiles request)
         {
-            return Query(State.Profiles, entry => entry.Configs.Where(c => Matches(c.Value.Config, request.queries)));
+            return Query(State.Profiles, request.queries);
         }
 
         public ProfileConfigNamesListResultData queryConfigsForProfile(queryConfigsForProfile1 request)
         {
             var entry = FindProfile(request.profileName, out ProfileConfigNamesListResultData error);
-            return entry == null ? error : Query(new Dictionary<string, ProfileEntry> { [request.profileName] = entry },
-                e => e.Configs.Where(c => Matches(c.Value.Config, request.queries)));
+            return entry == null ? error : Query(new Dictionary<string, ProfileEntry> { [request.profileName] = entry }, request.queries);
         }
 
         /// <summary>Each profile whose global matches, with all its configs; the server global's match has no profile name.</summary>
@@ -429,12 +428,12 @@ namespace ScServerStandIn
         private ConfigEntry FindConfig<T>(string profileName, string configName, out T error) where T : new()
         {
             var profile = FindProfile(profileName, out error);
-            if (profile == null || configName != null && profile.Configs.TryGetValue(configName, out var entry) && entry != null)
+            ConfigEntry entry = null;
+            if (profile != null && (configName == null || !profile.Configs.TryGetValue(configName, out entry)))
             {
-                return profile?.Configs[configName];
+                error = Fail<T>("Config " + configName + " not found in profile " + profileName + ".");
             }
-            error = Fail<T>("Config " + configName + " not found in profile " + profileName + ".");
-            return null;
+            return entry;
         }
 
         private static result PutConfig(ProfileEntry profile, string name, config config)
@@ -458,8 +457,7 @@ namespace ScServerStandIn
             {
                 return error;
             }
-            return holder.Global == null ? Fail<GlobalResultData>("REPO-01001: No global config" + (profileName == null ? "." : " for profile " + profileName + "."))
-                : new GlobalResultData { @global = holder.Global };
+            return holder.Global == null ? Fail<GlobalResultData>(NoGlobal(profileName)) : new GlobalResultData { @global = holder.Global };
         }
 
         /// <summary>Sets (or clears with null) a global; present tells whether it must exist before, or null for either.</summary>
@@ -473,11 +471,16 @@ namespace ScServerStandIn
             }
             if (present != null && present != (holder.Global != null))
             {
-                return present.Value ? Fail<result>("REPO-01001: No global config" + (profileName == null ? "." : " for profile " + profileName + "."))
-                    : Fail<result>("The global config exists already.");
+                return Fail<result>(present.Value ? NoGlobal(profileName) : "The global config exists already.");
             }
             holder.Global = global;
             return new result();
+        }
+
+        /// <summary>The error message of a missing global: three cmdlets look for its code, REPO-01001.</summary>
+        private static string NoGlobal(string profileName)
+        {
+            return "REPO-01001: No global config" + (profileName == null ? "." : " for profile " + profileName + ".");
         }
 
         private result AttachPolicies(string profileName, policyObject[] attached)
@@ -545,12 +548,13 @@ namespace ScServerStandIn
                 string.Equals(text.GetValueOrDefault(q.key ?? "") ?? "", q.value ?? "", StringComparison.OrdinalIgnoreCase));
         }
 
-        private static ProfileConfigNamesListResultData Query(IEnumerable<KeyValuePair<string, ProfileEntry>> profiles,
-            Func<ProfileEntry, IEnumerable<KeyValuePair<string, ConfigEntry>>> configs)
+        /// <summary>Each profile with its configs that match the query, when it has any.</summary>
+        private static ProfileConfigNamesListResultData Query(IEnumerable<KeyValuePair<string, ProfileEntry>> profiles, ConfigQueryItemData[] queries)
         {
             return new ProfileConfigNamesListResultData
             {
-                matchedProfileConfigs = profiles.Select(p => Matched(p.Key, configs(p.Value).Select(c => c.Key).ToArray()))
+                matchedProfileConfigs = profiles
+                    .Select(p => Matched(p.Key, p.Value.Configs.Where(c => Matches(c.Value.Config, queries)).Select(c => c.Key).ToArray()))
                     .Where(m => m.matchedConfigParams.Length > 0).ToArray()
             };
         }
