@@ -305,7 +305,7 @@ namespace ScServerStandIn
         public string Storage, Path;
     }
 
-    /// <summary>A started workflow: RUNNING for a second, then FAILED or FINISHED.</summary>
+    /// <summary>A started workflow: RUNNING for three seconds, then FAILED or FINISHED.</summary>
     public class EngineWorkflow
     {
         public int Id;
@@ -313,7 +313,7 @@ namespace ScServerStandIn
         public DateTime Started;
         public bool Fails;
 
-        public string Status => DateTime.UtcNow - Started < TimeSpan.FromSeconds(1) ? "RUNNING" : Fails ? "FAILED" : "FINISHED";
+        public string Status => DateTime.UtcNow - Started < TimeSpan.FromSeconds(3) ? "RUNNING" : Fails ? "FAILED" : "FINISHED";
 
         public WorkflowStatusData Data()
         {
