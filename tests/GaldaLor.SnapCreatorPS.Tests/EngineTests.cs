@@ -21,18 +21,10 @@ namespace GaldaLor.SnapCreatorPS.Tests
             this.server = server;
         }
 
-        /// <summary>Runs a script that must write no error; returns its output as text.</summary>
-        private string[] Lines(string script)
-        {
-            var (output, errors) = server.Run(script);
-            Assert.Empty(errors);
-            return output.Select(o => o?.ToString()).ToArray();
-        }
-
         [Fact]
         public void VolumesAreFilteredByWildcardAndNarrowedByParameters()
         {
-            Assert.Equal(new[] { "ora_data", "ora_arch", "ora_logs" }, Lines(
+            Assert.Equal(new[] { "ora_data", "ora_arch", "ora_logs" }, server.Lines(
                 "Get-ScVolume Finance Oracle ora_*a*\n" +
                 "Get-ScVolume -ProfileName Finance -ConfigName Oracle -Parameters @{VOLUMES='filer1:ora_logs,ora_arch'}"));
         }
@@ -40,7 +32,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void SnapshotsAreFilteredByNameAndPolicyOrByRegexAndCarryWhatTheyBindBy()
         {
-            Assert.Equal(new[] { "ora_data", "ora_logs", "weekly filer1 ora_data", "weekly filer2 ora_arch" }, Lines(
+            Assert.Equal(new[] { "ora_data", "ora_logs", "weekly filer1 ora_data", "weekly filer2 ora_arch" }, server.Lines(
                 "Get-ScSnapshot Finance Oracle *0302 -PolicyName daily | ForEach-Object volume\n" +
                 "Get-ScSnapshot Finance Oracle -SnapshotNameRegex '.*-w.*' | ForEach-Object { 'weekly', $_.storage, $_.volume -join ' ' }"));
             var (output, _) = server.Run("Get-ScSnapshot Finance Oracle Oracle-weekly_20240303 | Select-Object -First 1");
@@ -52,7 +44,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void VolumeClonesAreFilteredByWildcardAndPolicy()
         {
-            Assert.Equal(new[] { "cl_ora_data_test", "cl_ora_data_dev", "cl_ora_data_dev filer1", "cl_ora_arch_test filer2" }, Lines(
+            Assert.Equal(new[] { "cl_ora_data_test", "cl_ora_data_dev", "cl_ora_data_dev filer1", "cl_ora_arch_test filer2" }, server.Lines(
                 "(Get-ScVolumeClone Finance Oracle cl_ora_data*).cloneName\n" +
                 "Get-ScVolumeClone Finance Oracle -PolicyName weekly | ForEach-Object { $_.cloneName, $_.storage -join ' ' }"));
         }
@@ -60,7 +52,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void SnapmirrorAndSnapvaultRelationsAreListed()
         {
-            Assert.Equal(new[] { "filer3:ora_data_mir", "filer3:ora_arch_mir", "vault1:/vol/ora_vault/q_ora snapvaulted Oracle" }, Lines(
+            Assert.Equal(new[] { "filer3:ora_data_mir", "filer3:ora_arch_mir", "vault1:/vol/ora_vault/q_ora snapvaulted Oracle" }, server.Lines(
                 "(Get-ScSnapmirror Finance Oracle).destination\n" +
                 "Get-ScSnapvault Finance Oracle | ForEach-Object { $_.destination, $_.state, $_.ConfigName -join ' ' }"));
         }
@@ -68,7 +60,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void FilesOfAPathOnAControllerAreListed()
         {
-            Assert.Equal(new[] { "control01.ctl", "system01.dbf", "users01.dbf" }, Lines(
+            Assert.Equal(new[] { "control01.ctl", "system01.dbf", "users01.dbf" }, server.Lines(
                 "(Get-ScFile Finance Oracle -Path /vol/ora_data/oradata/ -Controller filer1).name"));
         }
 
@@ -91,7 +83,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void RemovedSnapshotIsGoneFromTheNextListing()
         {
-            Assert.Equal(new[] { "pay_db Payroll-daily_20240302", "pay_db Payroll-daily_20240303", "pay_old Payroll-daily_20240301", "SNAPSHOT_DELETE" }, Lines(
+            Assert.Equal(new[] { "pay_db Payroll-daily_20240302", "pay_db Payroll-daily_20240303", "pay_old Payroll-daily_20240301", "SNAPSHOT_DELETE" }, server.Lines(
                 "Get-ScSnapshot Hr Payroll Payroll-daily_20240301 | Where-Object volume -eq pay_db | Remove-ScSnapshot -Confirm:$false\n" +
                 "Get-ScSnapshot Hr Payroll | ForEach-Object { $_.volume, $_.name -join ' ' }\n(Get-ScWorkflowHistory)[-1].action"));
         }
@@ -99,7 +91,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void RemovedVolumeCloneIsGoneFromTheNextListing()
         {
-            Assert.Equal(new[] { "cl_pay_db_dev", "CLONES_DELETE" }, Lines(
+            Assert.Equal(new[] { "cl_pay_db_dev", "CLONES_DELETE" }, server.Lines(
                 "Get-ScVolumeClone Hr Payroll cl_pay_db_audit | Remove-ScVolumeClone -Confirm:$false\n" +
                 "(Get-ScVolumeClone Hr Payroll).cloneName\n(Get-ScWorkflowHistory)[-1].action"));
         }
@@ -139,7 +131,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void DumpReturnsAFileNameMadeFromItsInput()
         {
-            var lines = Lines("Invoke-ScDump Hr Payroll\n(Get-ScWorkflowHistory)[-1].action");
+            var lines = server.Lines("Invoke-ScDump Hr Payroll\n(Get-ScWorkflowHistory)[-1].action");
             Assert.Matches(@"^scdump_Hr_Payroll_\d{14}\.zip$", lines[0]);
             Assert.Equal("SC_DUMP", lines[1]);
         }
@@ -147,7 +139,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void AgentsPingReachableWithTheirVersionOrUnreachable()
         {
-            Assert.Equal(new[] { "localhost 9090 True 4.3", "dbhost1 9091 False ", "nohost 9090 False ", "localhost:True dbhost1:True dbhost2:False" }, Lines(
+            Assert.Equal(new[] { "localhost 9090 True 4.3", "dbhost1 9091 False ", "nohost 9090 False ", "localhost:True dbhost1:True dbhost2:False" }, server.Lines(
                 "& { Ping-ScAgent; Ping-ScAgent dbhost1 -Port 9091; 'nohost' | Ping-ScAgent } | ForEach-Object { $_.ip, $_.port, $_.reachable, $_.version -join ' ' }\n" +
                 "(Get-ScAgentStatus | ForEach-Object { $_.ip + ':' + $_.reachable }) -join ' '"));
         }

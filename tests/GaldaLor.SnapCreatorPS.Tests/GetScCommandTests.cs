@@ -8,17 +8,10 @@ namespace GaldaLor.SnapCreatorPS.Tests
 {
     public class GetScCommandTests
     {
-        private static object[] Values(string script)
-        {
-            var (output, errors) = PowerShellRunner.Run(script);
-            Assert.Empty(errors);
-            return output.Select(o => o.BaseObject).ToArray();
-        }
-
         [Fact]
         public void ListsEveryCmdletWithApiAndCategory()
         {
-            var all = Values("Get-ScCommand").Cast<ScCmdletInfo>().ToList();
+            var all = PowerShellRunner.Values("Get-ScCommand").Cast<ScCmdletInfo>().ToList();
             Assert.Equal(94, all.Count);
             Assert.All(all, c => Assert.NotEmpty(c.Category));
             var profile = all.Single(c => c.Name == "Get-ScProfile");
@@ -33,14 +26,14 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [InlineData("Get-ScCommand -Api getProfiles, *SnapMirror*", "Get-ScSnapmirror", "Get-ScRbacProfile", "Get-ScProfile", "Get-ScProfileName")]
         public void Filters(string script, params string[] names)
         {
-            Assert.Equal(names, Values(script).Select(c => ((ScCmdletInfo)c).Name));
+            Assert.Equal(names, PowerShellRunner.Values(script).Select(c => ((ScCmdletInfo)c).Name));
         }
 
         [Fact]
         public void ListsDistinctCategoriesAndApis()
         {
-            Assert.Equal(new[] { "engine", "rbac", "repository", "scheduler", "storage", "utility" }, (string[])Values("Get-ScCommand -Categories").Single());
-            var apis = (string[])Values("Get-ScCommand -Apis").Single();
+            Assert.Equal(new[] { "engine", "rbac", "repository", "scheduler", "storage", "utility" }, (string[])PowerShellRunner.Values("Get-ScCommand -Categories").Single());
+            var apis = (string[])PowerShellRunner.Values("Get-ScCommand -Apis").Single();
             Assert.Equal(apis.Distinct().OrderBy(a => a), apis);
             Assert.Contains("startSCDump", apis);
         }

@@ -1,8 +1,10 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 using GaldaLor.SnapCreatorPS.Server.Cmdlets;
+using Xunit;
 
 namespace GaldaLor.SnapCreatorPS.Tests
 {
@@ -33,6 +35,14 @@ namespace GaldaLor.SnapCreatorPS.Tests
                 ps.Streams.Error.Add(e.ErrorRecord);
             }
             return (output, new List<ErrorRecord>(ps.Streams.Error));
+        }
+
+        /// <summary>Runs a script that must write no error; returns its output's base objects.</summary>
+        public static object[] Values(string script)
+        {
+            var (output, errors) = Run(script);
+            Assert.Empty(errors);
+            return output.Select(o => o.BaseObject).ToArray();
         }
     }
 }

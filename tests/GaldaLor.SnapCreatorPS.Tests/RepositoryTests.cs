@@ -20,14 +20,6 @@ namespace GaldaLor.SnapCreatorPS.Tests
             "$c = Get-ScConfig -Default; $c.name = 'c1'; $c.numLog = 3; New-ScConfig " + name + " $c\n" +
             "$c.name = 'c2'; $c.numLog = 5; $c.description = 'two'; New-ScConfig " + name + " $c\n";
 
-        /// <summary>Runs the script, expects no error and returns its output as text.</summary>
-        private string[] Lines(string script)
-        {
-            var (output, errors) = server.Run(script);
-            Assert.Empty(errors);
-            return output.Select(o => o?.ToString()).ToArray();
-        }
-
         /// <summary>Runs the script, expects no output and returns the error messages.</summary>
         private string[] Errors(string script)
         {
@@ -39,7 +31,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ProfilesAreCreatedListedUpdatedRenamedAndRemoved()
         {
-            Assert.Equal(new[] { "rp1a d", "rp1a", "rp1b", "rp1a", "True", "True", "rp1a new", "rp1c", "rp1b" }, Lines(
+            Assert.Equal(new[] { "rp1a d", "rp1a", "rp1b", "rp1a", "True", "True", "rp1a new", "rp1c", "rp1b" }, server.Lines(
                 "$p = Get-ScProfile -Default; $p.name = 'rp1a'; $p.description = 'd'; New-ScProfile $p -PassThru | % { \"$_ $($_.description)\" }\n" +
                 "$p.name = 'rp1b'; New-ScProfile $p; Get-ScProfile 'rp1*' | % name; (Get-ScProfile rp1a).name\n" +
                 "(Get-ScProfileName) -contains 'rp1b'; (Get-ScProfile -Default).name -eq $null\n" +
@@ -53,7 +45,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ConfigsAreCreatedListedUpdatedRenamedAndRemoved()
         {
-            Assert.Equal(new[] { "c3 7", "c1", "c2", "c3", "c1 c2", "c2", "5", "True", "c3 8", "c9", "c1 c2 c9", "c1 c2" }, Lines(Profile("rp2") +
+            Assert.Equal(new[] { "c3 7", "c1", "c2", "c3", "c1 c2", "c2", "5", "True", "c3 8", "c9", "c1 c2 c9", "c1 c2" }, server.Lines(Profile("rp2") +
                 "$c.name = 'c3'; $c.numLog = 7; New-ScConfig rp2 $c -PassThru | % { \"$_ $($_.numLog)\" }\n" +
                 "Get-ScConfigName rp2; (Get-ScConfig rp2 'c[12]').name -join ' '; Get-ScConfig rp2 c2 | % { $_.name; $_.numLog }\n" +
                 "(Get-ScConfig -Default).numLogSpecified -eq $false\n" +
@@ -71,7 +63,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         public void ConfigTimestampIsTheTimeOfTheLastChange()
         {
             var before = DateTime.UtcNow.AddSeconds(-1);
-            var stamps = Lines(Profile("rp3") + "Get-ScConfigTimestamp rp3 c1 | % Ticks; Start-Sleep -Milliseconds 50\n" +
+            var stamps = server.Lines(Profile("rp3") + "Get-ScConfigTimestamp rp3 c1 | % Ticks; Start-Sleep -Milliseconds 50\n" +
                 "Get-ScConfig rp3 c1 | Update-ScConfig rp3; Get-ScConfigTimestamp rp3 c1 | % Ticks")
                 .Select(t => new DateTime(long.Parse(t))).ToArray();
             Assert.InRange(stamps[0], before, DateTime.UtcNow);
@@ -81,7 +73,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ConfigsExportImportAndConvertToTheirTextForm()
         {
-            Assert.Equal(new[] { "description=two", "name=c2", "numLog=5", "True", "c4 5 two True", "name=rp4" }, Lines(Profile("rp4") +
+            Assert.Equal(new[] { "description=two", "name=c2", "numLog=5", "True", "c4 5 two True", "name=rp4" }, server.Lines(Profile("rp4") +
                 "$t = Export-ScConfig rp4 c2; $t; ($t -join ',') -eq ((Get-ScConfig rp4 c2 | ConvertTo-ScString) -join ',')\n" +
                 "$t | Import-ScConfig rp4 c4 -PassThru | % { \"$_ $($_.numLog) $($_.description) $($_.numLogSpecified)\" }\n" +
                 "Get-ScProfile rp4 | ConvertTo-ScString | Select-Object -Skip 1"));
@@ -94,7 +86,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void FindConfigMatchesAllQueryItemsAndFeedsGetConfig()
         {
-            Assert.Equal(new[] { "rp5a:c2", "rp5b:c2", "rp5a:c2", "rp5a:c1,c2", "c2 two", "c1", "c2" }, Lines(Profile("rp5a") + Profile("rp5b") +
+            Assert.Equal(new[] { "rp5a:c2", "rp5b:c2", "rp5a:c2", "rp5a:c1,c2", "c2 two", "c1", "c2" }, server.Lines(Profile("rp5a") + Profile("rp5b") +
                 "$q = @{ numLog = '5'; description = 'TWO' }\n" +
                 "Find-ScConfig $q | ? profileName -like 'rp5*' | % { \"$($_.profileName):$($_.matchedConfigParams.configName -join ',')\" }\n" +
                 "Find-ScConfig $q -ProfileName rp5a | % { \"$($_.profileName):$($_.matchedConfigParams.configName -join ',')\" }\n" +
@@ -108,7 +100,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void MergeGlobalFillsWhatTheConfigLeavesUnsetFromTheProfileGlobalThenTheServerGlobal()
         {
-            Assert.Equal(new[] { "c2 two 5 /profile True 9", "c1 server 3 /profile True 9", "c1  3  False 0" }, Lines(Profile("rp6") +
+            Assert.Equal(new[] { "c2 two 5 /profile True 9", "c1 server 3 /profile True 9", "c1  3  False 0" }, server.Lines(Profile("rp6") +
                 "Remove-ScGlobalConfig -Confirm:$false -ErrorAction SilentlyContinue\n" +
                 "$g = Get-ScGlobalConfig -Default; $g.description = 'server'; $g.numLog = 1; $g.tmpDir = '/server'; $g.controllerTimeout = 9; New-ScGlobalConfig -Global $g\n" +
                 "$g = Get-ScGlobalConfig -Default; $g.numLog = 2; $g.tmpDir = '/profile'; $g.useProxy = $true; New-ScGlobalConfig rp6 $g\n" +
@@ -124,7 +116,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         public void GlobalConfigsAreCreatedUpdatedExportedImportedAndRemoved(string profile)
         {
             string target = profile == "" ? "-ProfileName ''" : profile;
-            Assert.Equal(new[] { "/a 2", "/b 2", "/b", "numLog=2", "tmpDir=/b", "/c 0", "True" }, Lines((profile == "" ? "" : Profile(profile)) +
+            Assert.Equal(new[] { "/a 2", "/b 2", "/b", "numLog=2", "tmpDir=/b", "/c 0", "True" }, server.Lines((profile == "" ? "" : Profile(profile)) +
                 $"Remove-ScGlobalConfig {target} -Confirm:$false -ErrorAction SilentlyContinue\n" +
                 $"$g = Get-ScGlobalConfig -Default; $g.tmpDir = '/a'; $g.numLog = 2; New-ScGlobalConfig {target} $g -PassThru | % {{ \"$($_.tmpDir) $($_.numLog)\" }}\n" +
                 $"$g.tmpDir = '/b'; Update-ScGlobalConfig {target} $g -PassThru | % {{ \"$($_.tmpDir) $($_.numLog)\" }}; (Get-ScGlobalConfig {target}).tmpDir\n" +
@@ -149,7 +141,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void PoliciesAreCreatedListedUpdatedAndRemoved()
         {
-            var lines = Lines(
+            var lines = server.Lines(
                 "$d = Get-ScPolicy -Default; \"$($d.name) $($d.policyIdSpecified)\"; $d.name = 'rp8a'; $a = New-ScPolicy $d -PassThru; \"$($a.name) $($a.policyIdSpecified)\"\n" +
                 "$d.name = 'rp8b'; $b = New-ScPolicy $d -PassThru; (Get-ScPolicy 'rp8*').name -join ' '; (Get-ScPolicy).Count -ge 2\n" +
                 "(Get-ScPolicy rp8b).policyId -eq $b.policyId; (Get-ScPolicy -PolicyId $a.policyId).name\n" +
@@ -167,7 +159,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void PoliciesAreAttachedToAndDetachedFromAProfile()
         {
-            Assert.Equal(new[] { "No profile global configuration found.", "rp9", "rp9x rp9y rp9z", "rp9x rp9y rp9z", "rp9", "rp9y", "0" }, Lines(Profile("rp9") +
+            Assert.Equal(new[] { "No profile global configuration found.", "rp9", "rp9x rp9y rp9z", "rp9x rp9y rp9z", "rp9", "rp9y", "0" }, server.Lines(Profile("rp9") +
                 "$d = Get-ScPolicy -Default; 'rp9x', 'rp9y', 'rp9z' | % { $d.name = $_; New-ScPolicy $d }\n" +
                 "Get-ScPolicy -AssignedToProfile rp9 -Verbose 4>&1 | % ToString\n" +
                 "(Add-ScPolicyToProfile rp9 rp9x, rp9y -Confirm:$false -PassThru).name; Add-ScPolicyToProfile rp9 rp9z, rp9x -Confirm:$false\n" +
@@ -183,7 +175,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void PolicySchedulesAreCreatedListedUpdatedAndRemoved()
         {
-            var lines = Lines(
+            var lines = server.Lines(
                 "$s = Get-ScPolicySchedule -Default; \"[$($s.taskName)] $($s.idSpecified)\"; $s.taskName = 'rp10a'; $a = New-ScPolicySchedule $s -PassThru; $a.taskName\n" +
                 "$s.taskName = 'rp10b'; New-ScPolicySchedule $s | Out-Null; (Get-ScPolicySchedule 'rp10*').taskName -join ' '; (Get-ScPolicySchedule rp10b).taskName\n" +
                 "(Get-ScPolicySchedule -ScheduleId $a.id).taskName; $a.taskName = 'rp10c'; (Update-ScPolicySchedule $a -PassThru).taskName\n" +
@@ -198,7 +190,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void BackupTypesAreCreatedListedRenamedAndRemoved()
         {
-            var lines = Lines(
+            var lines = server.Lines(
                 "$a = New-ScBackupType rp11a -PassThru; $a.name; $b = New-ScBackupType rp11b -PassThru; (Get-ScBackupType 'rp11*').name -join ' '\n" +
                 "(Get-ScBackupType rp11b).id -eq $b.id; (Get-ScBackupType -BackupTypeId $a.id).name; (Get-ScBackupType).Count -ge 2\n" +
                 "(Rename-ScBackupType $a.id rp11c -PassThru).name; Remove-ScBackupType $a.id -Confirm:$false; Remove-ScBackupType -BackupTypeName rp11b -Confirm:$false\n" +

@@ -77,6 +77,14 @@ namespace GaldaLor.SnapCreatorPS.Tests
             return PowerShellRunner.Run(Connect() + script);
         }
 
+        /// <summary>Runs a script after connecting; it must write no error. Returns its output as text.</summary>
+        public string[] Lines(string script)
+        {
+            var (output, errors) = Run(script);
+            Assert.Empty(errors);
+            return output.Select(o => o?.ToString()).ToArray();
+        }
+
         public void Dispose()
         {
             process.Kill();

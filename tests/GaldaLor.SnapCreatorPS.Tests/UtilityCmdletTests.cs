@@ -10,17 +10,10 @@ namespace GaldaLor.SnapCreatorPS.Tests
     {
         private const string Classes = "class Leaf { [string[]] $Tags }; class Node { [Leaf] $Leaf; [Leaf[]] $Leaves }; ";
 
-        private static object[] Values(string script)
-        {
-            var (output, errors) = PowerShellRunner.Run(script);
-            Assert.Empty(errors);
-            return output.Select(o => o.BaseObject).ToArray();
-        }
-
         [Fact]
         public void ToolkitVersionIsTheModuleAssemblyVersion()
         {
-            Assert.Equal(new object[] { typeof(GetScToolkitVersion).Assembly.GetName().Version }, Values("Get-ScToolkitVersion"));
+            Assert.Equal(new object[] { typeof(GetScToolkitVersion).Assembly.GetName().Version }, PowerShellRunner.Values("Get-ScToolkitVersion"));
         }
 
         [Theory]
@@ -33,13 +26,13 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [InlineData("ConvertTo-ScFormattedNumber -StringValue abc", "")]
         public void FormattedNumber(string script, string expected)
         {
-            Assert.Equal(new object[] { expected }, Values(script));
+            Assert.Equal(new object[] { expected }, PowerShellRunner.Values(script));
         }
 
         [Fact]
         public void SecureStringEncryptsOnceAndDecryptsBack()
         {
-            var o = Values("$e = 'secret', 'x' | ConvertTo-ScSecureString; $e; $e | ConvertTo-ScSecureString");
+            var o = PowerShellRunner.Values("$e = 'secret', 'x' | ConvertTo-ScSecureString; $e; $e | ConvertTo-ScSecureString");
             Assert.Equal(new[] { "secret", "x" }, o.Take(2).Select(e => SnapCreatorCrypto.Decrypt((string)e)));
             Assert.Equal(o.Take(2), o.Skip(2));
         }
@@ -47,7 +40,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ObjectPropertyNameCountPassThru()
         {
-            var o = Values(Classes + "$n = [Node]::new(); $r = Initialize-ScObjectProperty $n -Name Leaves -Count 2 -PassThru; "
+            var o = PowerShellRunner.Values(Classes + "$n = [Node]::new(); $r = Initialize-ScObjectProperty $n -Name Leaves -Count 2 -PassThru; "
                 + "[object]::ReferenceEquals($r, $n); $n.Leaves.Length; $null -eq $n.Leaves[0].Tags; $null -eq $n.Leaf");
             Assert.Equal(new object[] { true, 2, true, true }, o);
         }
@@ -55,7 +48,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ObjectPropertyAllCountRecurse()
         {
-            var o = Values(Classes + "$n = [Node]::new(); Initialize-ScObjectProperty $n -All -Count 1 -Recurse; "
+            var o = PowerShellRunner.Values(Classes + "$n = [Node]::new(); Initialize-ScObjectProperty $n -All -Count 1 -Recurse; "
                 + "$n.Leaf.Tags.GetType().Name; $n.Leaves.Length; $n.Leaves[0].Tags.GetType().Name");
             Assert.Equal(new object[] { "String[]", 1, "String[]" }, o);
         }
@@ -63,7 +56,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ObjectPropertyWarnsOnUnknownOrReadOnlyAndSkipsTypesWithoutConstructor()
         {
-            var o = Values(Classes + "$l = [Leaf]::new(); Initialize-ScObjectProperty $l -Name Tags -Count 1; $null -eq $l.Tags; "
+            var o = PowerShellRunner.Values(Classes + "$l = [Leaf]::new(); Initialize-ScObjectProperty $l -Name Tags -Count 1; $null -eq $l.Tags; "
                 + "Initialize-ScObjectProperty $l -Name Nope 3>&1; Initialize-ScObjectProperty ([version]'1.2') -Name Major 3>&1");
             Assert.Equal(new[] { "True", "Property Nope not found on object Leaf", "Leaf", "Property Major on object 1.2 is not writable", "1.2" },
                 o.Select(v => v.ToString()));
