@@ -22,7 +22,6 @@ var state = new StandInState(config["user"] ?? "admin", config["password"] ?? "a
 var services = new Dictionary<string, StandInService>(StringComparer.Ordinal)
 {
     ["EngineService"] = new EngineStandIn(state),
-    ["ExtendedRepositoryService"] = new ExtendedRepositoryStandIn(state),
     ["RbacService"] = new RbacStandIn(state),
     ["RepositoryService"] = new RepositoryStandIn(state),
     ["SchedulerService"] = new SchedulerStandIn(state),

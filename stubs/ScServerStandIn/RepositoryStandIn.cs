@@ -67,6 +67,7 @@ namespace ScServerStandIn
             {
                 return Fail<result>("Profile " + name + " is unnamed or exists already.");
             }
+            request.profile.profileName = name;
             State.Profiles[name] = new ProfileEntry { Profile = request.profile };
             return new result();
         }
@@ -79,6 +80,7 @@ namespace ScServerStandIn
                 return error;
             }
             entry.Profile = request.profileName;
+            entry.Profile.profileName = entry.Profile.name;
             return new result();
         }
 
@@ -90,7 +92,11 @@ namespace ScServerStandIn
                 return error ?? Fail<result>("Profile " + request.newProfileName + " is unnamed or exists already.");
             }
             State.Profiles.Remove(request.profileName);
-            entry.Profile.name = request.newProfileName;
+            entry.Profile.name = entry.Profile.profileName = request.newProfileName;
+            foreach (var config in entry.Configs.Values)
+            {
+                config.Config.profileName = request.newProfileName;
+            }
             State.Profiles[request.newProfileName] = entry;
             return new result();
         }
@@ -438,6 +444,7 @@ namespace ScServerStandIn
 
         private static result PutConfig(ProfileEntry profile, string name, config config)
         {
+            config.profileName = profile.Profile.name;
             profile.Configs[name] = new ConfigEntry { Config = config, Modified = DateTime.UtcNow };
             return new result();
         }

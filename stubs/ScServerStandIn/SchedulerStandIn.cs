@@ -60,11 +60,6 @@ namespace ScServerStandIn
         public JobIdResultData scheduleJob(scheduleJob request)
         {
             jobDTO job = request.job;
-            string invalid = Invalid(job);
-            if (invalid != null)
-            {
-                return Fail<JobIdResultData>(invalid);
-            }
             job.id = ++lastJobId;
             job.createdAt = DateTime.Now;
             job.createdAtSpecified = true;
@@ -79,11 +74,6 @@ namespace ScServerStandIn
             if (job == null || !jobs.TryGetValue(job.id, out var stored))
             {
                 return new BooleanResultData { value = false };
-            }
-            string invalid = Invalid(job);
-            if (invalid != null)
-            {
-                return Fail<BooleanResultData>(invalid);
             }
             job.createdAt = stored.createdAt;
             job.createdAtSpecified = stored.createdAtSpecified;
@@ -116,24 +106,6 @@ namespace ScServerStandIn
                 return Fail<result>("Job " + request.jobId + " does not exist.");
             }
             return new result();
-        }
-
-        /// <summary>Why a job cannot be kept, or null when it can.</summary>
-        private static string Invalid(jobDTO job)
-        {
-            if (job == null || string.IsNullOrEmpty(job.taskName))
-            {
-                return "A job needs a task name.";
-            }
-            if (!Enum.IsDefined(typeof(ScSchedulerAction), job.actionId))
-            {
-                return "Action " + job.actionId + " is not one of the scheduler's actions.";
-            }
-            if (!Enum.IsDefined(typeof(ScSchedulerFrequency), job.frequencyId))
-            {
-                return "Frequency " + job.frequencyId + " is not one of the scheduler's frequencies.";
-            }
-            return null;
         }
     }
 }

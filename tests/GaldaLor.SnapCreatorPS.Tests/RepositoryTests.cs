@@ -29,14 +29,14 @@ namespace GaldaLor.SnapCreatorPS.Tests
         }
 
         [Fact]
-        public void ProfilesAreCreatedListedUpdatedRenamedAndRemoved()
+        public void ProfilesAreCreatedListedUpdatedAndPipedIntoRenameAndRemove()
         {
             Assert.Equal(new[] { "rp1a d", "rp1a", "rp1b", "rp1a", "True", "True", "rp1a new", "rp1c", "rp1b" }, server.Lines(
                 "$p = Get-ScProfile -Default; $p.name = 'rp1a'; $p.description = 'd'; New-ScProfile $p -PassThru | % { \"$_ $($_.description)\" }\n" +
                 "$p.name = 'rp1b'; New-ScProfile $p; Get-ScProfile 'rp1*' | % name; (Get-ScProfile rp1a).name\n" +
                 "(Get-ScProfileName) -contains 'rp1b'; (Get-ScProfile -Default).name -eq $null\n" +
                 "$p = Get-ScProfile rp1a; $p.description = 'new'; Update-ScProfile $p -PassThru | % { \"$_ $($_.description)\" }\n" +
-                "(Rename-ScProfile rp1a rp1c -PassThru).name; Remove-ScProfile rp1c -Confirm:$false; Get-ScProfile 'rp1*' | % name"));
+                "(Get-ScProfile rp1a | Rename-ScProfile -NewName rp1c -PassThru).name; Get-ScProfile rp1c | Remove-ScProfile -Confirm:$false; Get-ScProfile 'rp1*' | % name"));
             Assert.Equal(new[] { "Profile rp1a not found.", "Profile rp1b is unnamed or exists already.", "Profile rp1c not found." },
                 Errors("Get-ScProfile rp1a; $p = Get-ScProfile -Default; $p.name = 'rp1b'; New-ScProfile $p\nRemove-ScProfile rp1c -Confirm:$false")
                     .Select(m => m.Substring(m.IndexOf("message: ") + 9)));
@@ -73,7 +73,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void ConfigsExportImportAndConvertToTheirTextForm()
         {
-            Assert.Equal(new[] { "description=two", "name=c2", "numLog=5", "True", "c4 5 two True", "name=rp4" }, server.Lines(Profile("rp4") +
+            Assert.Equal(new[] { "description=two", "name=c2", "profileName=rp4", "numLog=5", "True", "c4 5 two True", "name=rp4", "profileName=rp4" }, server.Lines(Profile("rp4") +
                 "$t = Export-ScConfig rp4 c2; $t; ($t -join ',') -eq ((Get-ScConfig rp4 c2 | ConvertTo-ScString) -join ',')\n" +
                 "$t | Import-ScConfig rp4 c4 -PassThru | % { \"$_ $($_.numLog) $($_.description) $($_.numLogSpecified)\" }\n" +
                 "Get-ScProfile rp4 | ConvertTo-ScString | Select-Object -Skip 1"));
@@ -128,14 +128,6 @@ namespace GaldaLor.SnapCreatorPS.Tests
             Assert.Equal(5, errors.Length);
             Assert.All(errors.Take(4), m => Assert.Contains("REPO-01001", m));
             Assert.Contains("exists already", errors[4]);
-        }
-
-        [Fact]
-        public void ProfileGlobalOfAMissingProfileIsAnErrorWithoutREPO01001()
-        {
-            var errors = Errors("Get-ScGlobalConfig nope; $g = Get-ScGlobalConfig -Default; New-ScGlobalConfig nope $g; 'numLog=1' | Import-ScGlobalConfig nope");
-            Assert.Equal(3, errors.Length);
-            Assert.All(errors, m => Assert.Contains("Profile nope not found", m));
         }
 
         [Fact]

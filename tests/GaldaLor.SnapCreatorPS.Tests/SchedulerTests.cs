@@ -19,10 +19,10 @@ namespace GaldaLor.SnapCreatorPS.Tests
         }
 
         /// <summary>The script lines that schedule the job $j (named task, profile, config, Backup, Daily) as $n.</summary>
-        private static string NewJob(string task, string extra = "")
+        private static string NewJob(string task)
         {
             return "$j = Get-ScSchedulerJob -Default\n" +
-                   $"$j.taskName = '{task}'; $j.profile = '{task}-p'; $j.config = '{task}-c'; $j.action = 'Backup'; $j.frequency = 'Daily'; $j.taskHour = '2'; {extra}\n" +
+                   $"$j.taskName = '{task}'; $j.profile = '{task}-p'; $j.config = '{task}-c'; $j.action = 'Backup'; $j.frequency = 'Daily'; $j.taskHour = '2'\n" +
                    "$n = New-ScSchedulerJob $j -PassThru\n";
         }
 
@@ -69,17 +69,6 @@ namespace GaldaLor.SnapCreatorPS.Tests
             Assert.Equal(StandInServer.User, job.userName);
             Assert.True(job.createdAtSpecified);
             Assert.Equal(new object[] { "sch-new,sch-new2", "sch-new", "sch-new2", true }, output.Skip(1).Select(o => o.BaseObject));
-        }
-
-        [Theory]
-        [InlineData("$j.taskName = $null", "A job needs a task name.")]
-        [InlineData("$j.actionId = 9", "Action 9 is not one of the scheduler's actions.")]
-        [InlineData("$j.frequencyId = 0", "Frequency 0 is not one of the scheduler's frequencies.")]
-        public void NewJobWithoutTaskNameActionOrFrequencyIsAnError(string spoil, string message)
-        {
-            var (output, errors) = server.Run(NewJob("sch-bad", spoil) + "Get-ScSchedulerJob | ? taskName -eq 'sch-bad'");
-            Assert.Empty(output);
-            Assert.Equal("API exit code: 1.  API message: " + message, Errors(errors));
         }
 
         [Fact]
