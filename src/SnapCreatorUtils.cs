@@ -98,7 +98,7 @@ namespace GaldaLor.SnapCreatorPS.Server
         {
             try
             {
-                return Enum.GetName(typeof(ScSchedulerAction), i);
+                return Enum.GetName(typeof(ScSchedulerAction), i) ?? "unknown";
             }
             catch
             {
@@ -115,7 +115,7 @@ namespace GaldaLor.SnapCreatorPS.Server
         {
             try
             {
-                return Enum.GetName(typeof(ScSchedulerFrequency), i);
+                return Enum.GetName(typeof(ScSchedulerFrequency), i) ?? "unknown";
             }
             catch
             {
@@ -132,7 +132,7 @@ namespace GaldaLor.SnapCreatorPS.Server
         {
             try
             {
-                return Enum.GetName(typeof(ScSchedulerDayOfWeek), i);
+                return Enum.GetName(typeof(ScSchedulerDayOfWeek), i) ?? "unknown";
             }
             catch
             {

@@ -50,6 +50,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         public SwitchParameter PassThru;
 
         /// <summary>
+        /// The types whose new instances are being filled on the current recursion path.
+        /// </summary>
+        private readonly HashSet<Type> typesBeingPopulated = new HashSet<Type>();
+
+        /// <summary>
         /// Performs operations on each pipeline record.
         /// </summary>
         protected override void ProcessRecord()
@@ -74,48 +79,46 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             // props is not read below; each name is looked up again with GetProperty.
             PropertyInfo[] props = objType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
-            // -All replaces the list of names with all public properties
+            // -All replaces the list of names with all writable public reference-type properties
             if (All.IsPresent)
             {
-                // With -All every public instance property is targeted, including read-only ones,
-                // so the writability check below stops at the first of those.
+                // Read-only properties are not targeted, and value types such as numbers and flags
+                // keep their values.
                 var names = new List<String>();
 
                 // Get all fields.
                 PropertyInfo[] propertyInfos = objType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
                 foreach (PropertyInfo propertyInfo in propertyInfos)
                 {
-                    names.Add(propertyInfo.Name);
+                    if (propertyInfo.CanWrite && !propertyInfo.PropertyType.IsValueType)
+                    {
+                        names.Add(propertyInfo.Name);
+                    }
                 }
 
                 // -All overwrites any names passed with -Name for this record.
                 Name = names.ToArray();
             }
 
-            // Work with each field
-            foreach (String thisName in Name)
+            // Work with each field; with neither -Name nor -All there is none.
+            foreach (String thisName in Name ?? new String[0])
             {
                 // See if we exist in the object
                 PropertyInfo propertyInfo = objType.GetProperty(thisName, BindingFlags.Public | BindingFlags.Instance);
 
-                // Didn't exist - just write a warning and exit.
+                // Didn't exist - just write a warning and go on with the next name.
                 if (null == propertyInfo)
                 {
-                    // An unknown name ends processing of this record: later names are skipped and
-                    // the object is written even without -PassThru.
                     WriteWarning(string.Format("Property {0} not found on object {1}", thisName, Object.ToString()));
-                    WriteObject(Object);
-                    return;
+                    continue;
                 }
 
                 // Exists, but isn't writeable
                 if (!propertyInfo.CanWrite)
                 {
-                    // A read-only property also stops the loop here and writes the object out, the
-                    // same as an unknown name.
+                    // A read-only property is skipped the same as an unknown name.
                     WriteWarning(string.Format("Property {0} on object {1} is not writable", thisName, Object.ToString()));
-                    WriteObject(Object);
-                    return;
+                    continue;
                 }
 
                 // Get our property's type
@@ -179,8 +182,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             // Write out the passed object
             if (PassThru.IsPresent)
             {
-                // Reached only when every name was found and writable; the early returns above
-                // have already written the object.
+                // Written once, after every name has been tried.
                 WriteObject(Object);
             }
         }
@@ -194,6 +196,9 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         {
             // obj is never null here: it always comes from Activator.CreateInstance.
             Type objType = obj.GetType();
+            // The type stays on the path while its properties are filled, so a property of a type
+            // already on the path, directly or through a cycle, is left alone.
+            typesBeingPopulated.Add(objType);
             // Runs on each new instance, so nested types are filled depth first.
             PropertyInfo[] propertyInfos = objType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
@@ -203,8 +208,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
                 // We only need to worry about writable fields.  Everything we'll ever write to is through the interface.
                 if (propertyInfo.CanWrite)
                 {
-                    // Value types keep their defaults and System.Object is skipped; everything
-                    // else gets a new instance or an empty array.
+                    // Value types keep their defaults, and System.Object and types on the path are
+                    // skipped; everything else gets a new instance or an empty array.
                     Type fieldType = propertyInfo.PropertyType;
 
                     // If it's an array, we need to initialize it to no length
@@ -222,7 +227,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
                             // We don't want to create a new value type instance - just leave its default
                             continue;
                         }
-                        else if (fieldType == typeof(System.Object))
+                        else if (fieldType == typeof(System.Object) || typesBeingPopulated.Contains(fieldType))
                         {
                             // Don't create new objects. They can cause infinite recursion in the System.Object case.
                             continue;
@@ -231,9 +236,6 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
                         {
                             // It's not an array, but it could be a reference to an object that may also need it's collections initialized.
                             Object newValue = Activator.CreateInstance(fieldType);
-                            // A type holding a property of its own type, directly or through a
-                            // cycle, recurses without end here; only System.Object is guarded
-                            // against.
                             PopulateObjectWithEmptyValues(newValue);
 
                             // Assigned after recursion so the stored value is already filled.
@@ -246,6 +248,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
                     }
                 }
             }
+
+            typesBeingPopulated.Remove(objType);
 
             // The return value is not used by the callers shown; obj is changed in place.
             return obj;

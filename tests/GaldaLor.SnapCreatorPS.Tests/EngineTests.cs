@@ -32,8 +32,9 @@ namespace GaldaLor.SnapCreatorPS.Tests
         [Fact]
         public void SnapshotsAreFilteredByNameAndPolicyOrByRegexAndCarryWhatTheyBindBy()
         {
-            Assert.Equal(new[] { "ora_data", "ora_logs", "weekly filer1 ora_data", "weekly filer2 ora_arch" }, server.Lines(
+            Assert.Equal(new[] { "ora_data", "ora_logs", "6", "weekly filer1 ora_data", "weekly filer2 ora_arch" }, server.Lines(
                 "Get-ScSnapshot Finance Oracle *0302 -PolicyName daily | ForEach-Object volume\n" +
+                "([pscustomobject]@{ProfileName='Finance'; ConfigName='Oracle'; SnapshotName='*0301'}, [pscustomobject]@{ProfileName='Finance'; ConfigName='Oracle'} | Get-ScSnapshot).Count\n" +
                 "Get-ScSnapshot Finance Oracle -SnapshotNameRegex '.*-w.*' | ForEach-Object { 'weekly', $_.storage, $_.volume -join ' ' }"));
             var (output, _) = server.Run("Get-ScSnapshot Finance Oracle Oracle-weekly_20240303 | Select-Object -First 1");
             var snapshot = (snapshotModel)output.Single().BaseObject;

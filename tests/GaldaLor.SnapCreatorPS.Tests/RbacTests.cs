@@ -60,13 +60,13 @@ namespace GaldaLor.SnapCreatorPS.Tests
                 "New-ScRbacUser -UserName rrU -Password p\n" +
                 "New-ScRbacRole rrA -Priority 7 -Description 'Role A' -PassThru | % { \"$($_.name)/$($_.priority)/$($_.description)\" }\n" +
                 "New-ScRbacRole rrB -PassThru | % { \"$($_.name)/$($_.priority)/$($_.description)\" }\n" +
-                Names("Get-ScRbacRole rr*") +
+                Names("Get-ScRbacRole rr*") + Names("[pscustomobject]@{RoleName='rrB'}, [pscustomobject]@{RoleName=''} | Get-ScRbacRole | ? name -like rr*") +
                 "Add-ScRbacRoleToUser rrA,rrX,rrB rrU -PassThru | % name\n" +
                 Names("Get-ScRbacRole -AssignedToUser rrU") + Names("Get-ScRbacUser -WithRole rrB") +
                 "Remove-ScRbacRoleFromUser rrX,rrA rrU -PassThru | % name\n" + Names("Get-ScRbacRole -AssignedToUser rrU") +
                 "Remove-ScRbacRole rrB\nRemove-ScRbacRole rrB\nAdd-ScRbacRoleToUser rrA ghost\nNew-ScRbacRole rrB\n" +
                 Names("Get-ScRbacRole rr*") + Names("Get-ScRbacRole -AssignedToUser rrU") + Names("Get-ScRbacUser -WithRole rrA"));
-            Assert.Equal(new[] { "rrA/7/Role A", "rrB/0/", "rrA,rrB", "rrU", "rrA,rrB", "rrU", "rrU", "rrB", "rrA,rrB", "", "" },
+            Assert.Equal(new[] { "rrA/7/Role A", "rrB/0/", "rrA,rrB", "rrB,rrA,rrB", "rrU", "rrA,rrB", "rrU", "rrU", "rrB", "rrA,rrB", "", "" },
                 output.Select(o => o.ToString()));
             Assert.Equal(new[] { "Unknown role rrX.", "Unknown role rrX.", "Unknown role rrB.", "Unknown user ghost." }, Messages(errors));
         }

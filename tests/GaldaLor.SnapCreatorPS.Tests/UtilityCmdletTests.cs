@@ -8,7 +8,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
 {
     public class UtilityCmdletTests
     {
-        private const string Classes = "class Leaf { [string[]] $Tags }; class Node { [Leaf] $Leaf; [Leaf[]] $Leaves }; ";
+        private const string Classes = "class Leaf { [string[]] $Tags }; class Node { [Leaf] $Leaf; [Leaf[]] $Leaves; [int] $Size; [Node] $Next }; ";
 
         [Fact]
         public void ToolkitVersionIsTheModuleAssemblyVersion()
@@ -41,16 +41,18 @@ namespace GaldaLor.SnapCreatorPS.Tests
         public void ObjectPropertyNameCountPassThru()
         {
             var o = PowerShellRunner.Values(Classes + "$n = [Node]::new(); $r = Initialize-ScObjectProperty $n -Name Leaves -Count 2 -PassThru; "
-                + "[object]::ReferenceEquals($r, $n); $n.Leaves.Length; $null -eq $n.Leaves[0].Tags; $null -eq $n.Leaf");
-            Assert.Equal(new object[] { true, 2, true, true }, o);
+                + "[object]::ReferenceEquals($r, $n); $n.Leaves.Length; $null -eq $n.Leaves[0].Tags; $null -eq $n.Leaf; "
+                + "$n | Initialize-ScObjectProperty -PassThru | % { [object]::ReferenceEquals($_, $n) }");
+            Assert.Equal(new object[] { true, 2, true, true, true }, o);
         }
 
         [Fact]
         public void ObjectPropertyAllCountRecurse()
         {
-            var o = PowerShellRunner.Values(Classes + "$n = [Node]::new(); Initialize-ScObjectProperty $n -All -Count 1 -Recurse; "
-                + "$n.Leaf.Tags.GetType().Name; $n.Leaves.Length; $n.Leaves[0].Tags.GetType().Name");
-            Assert.Equal(new object[] { "String[]", 1, "String[]" }, o);
+            var o = PowerShellRunner.Values(Classes + "$n = [Node]::new(); $n.Size = 3; Initialize-ScObjectProperty $n -All -Count 1 -Recurse; "
+                + "$n.Leaf.Tags.GetType().Name; $n.Leaves.Length; $n.Leaves[0].Tags.GetType().Name; $n.Size; $null -eq $n.Next.Next; "
+                + "$j = New-Object GaldaLor.SnapCreatorPS.Server.SchedulerV1.jobDTO; Initialize-ScObjectProperty $j -All; $j.parameters.GetType().Name");
+            Assert.Equal(new object[] { "String[]", 1, "String[]", 3, true, "paramItem[]" }, o);
         }
 
         [Fact]
@@ -58,7 +60,7 @@ namespace GaldaLor.SnapCreatorPS.Tests
         {
             var o = PowerShellRunner.Values(Classes + "$l = [Leaf]::new(); Initialize-ScObjectProperty $l -Name Tags -Count 1; $null -eq $l.Tags; "
                 + "Initialize-ScObjectProperty $l -Name Nope 3>&1; Initialize-ScObjectProperty ([version]'1.2') -Name Major 3>&1");
-            Assert.Equal(new[] { "True", "Property Nope not found on object Leaf", "Leaf", "Property Major on object 1.2 is not writable", "1.2" },
+            Assert.Equal(new[] { "True", "Property Nope not found on object Leaf", "Property Major on object 1.2 is not writable" },
                 o.Select(v => v.ToString()));
         }
     }

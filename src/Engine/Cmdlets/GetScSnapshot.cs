@@ -77,11 +77,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
         {
             try
             {
-                // A null or empty name sets no pattern, so every snapshot is returned.
+                // A null or empty name sets no pattern, so every snapshot is returned; each record
+                // starts without one, so an earlier record's pattern does not filter this one.
+                wildcardPattern = null;
                 if (!string.IsNullOrEmpty(this.SnapshotName))
                 {
-                    // The pattern is kept in a field, so a later record without SnapshotName still
-                    // filters with the earlier record's pattern.
                     wildcardPattern = new WildcardPattern(this.SnapshotName, this.wildcardOptions);
                 }
 

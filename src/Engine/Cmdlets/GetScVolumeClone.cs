@@ -52,8 +52,9 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
         {
             try
             {
-                // The pattern stays in the field for later pipeline records that give no
-                // CloneName.
+                // Each record starts without a pattern, so one that gives no CloneName gets every
+                // clone.
+                wildcardPattern = null;
                 if (!string.IsNullOrEmpty(this.CloneName))
                 {
                     wildcardPattern = new WildcardPattern(this.CloneName, this.wildcardOptions);

@@ -80,11 +80,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         }
 
         /// <summary>
-        /// With no name, the wildcard is left as the base class set it, so all operations are
-        /// expected to pass.
+        /// With no name no pattern is set, not even an earlier record's, so every operation is written.
         /// </summary>
         private void WriteByName(operationDTO[] operations, string name)
         {
+            wildcardPattern = null;
             if (!String.IsNullOrEmpty(name))
             {
                 // Replaces the shared pattern field used by ShouldWriteObjectBasedOnWildcard.

@@ -80,10 +80,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         }
 
         /// <summary>
-        /// With no name the pattern is not set here, so matching depends on the base class default.
+        /// With no name no pattern is set, not even an earlier record's, so every permission is written.
         /// </summary>
         private void WriteByName(permissionDTO[] permissions, string name)
         {
+            wildcardPattern = null;
             if (!String.IsNullOrEmpty(name))
             {
                 // Sets the shared pattern field that the match check reads.

@@ -80,10 +80,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         }
 
         /// <summary>
-        /// With no name the pattern is left as set by the base class.
+        /// With no name no pattern is set, not even an earlier record's, so every role is written.
         /// </summary>
         private void WriteByName(roleDTO[] roles, string name)
         {
+            wildcardPattern = null;
             if (!String.IsNullOrEmpty(name))
             {
                 // Sets the shared pattern field that the match check reads.

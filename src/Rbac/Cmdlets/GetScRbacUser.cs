@@ -136,6 +136,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         /// <param name="name">A wildcard string with which to filter.</param>
         private void WriteByName(RbacV1.userDTO[] users, string name)
         {
+            wildcardPattern = null;
             if (!String.IsNullOrEmpty(name))
             {
                 // The pattern is stored in a field shared with ShouldWriteObjectBasedOnWildcard

@@ -78,9 +78,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
             }
             catch (FaultException ex)
             {
-                // A service fault is written to the pipeline as an object instead of going through
-                // HandleApiException, so callers receive the fault in place of a boolean.
-                WriteObject(ex);
+                // A service fault is an error, never output in place of a boolean.
+                HandleApiException(ex);
             }
             catch (Exception ex)
             {
