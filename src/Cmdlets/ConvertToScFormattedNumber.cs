@@ -87,43 +87,43 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         {
             // The units are binary, each step a factor of 1024; for example 1099511627776 gives "1
             // TB" with format "0" and "1.0 TB" with "0.0".
-            decimal myValue = System.Convert.ToDecimal(Value.Value);
+            decimal myValue = Value.Value;
 
             // The thresholds are checked from largest to smallest so each value takes the biggest
             // unit it reaches.
-            if (myValue >= 1152921504606846976)
+            if (myValue >= SnapCreatorUtils.EB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} EB", myValue / 1152921504606846976));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} EB", myValue / SnapCreatorUtils.EB));
                 return;
             }
 
-            if (myValue >= 1125899906842624)
+            if (myValue >= SnapCreatorUtils.PB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} PB", myValue / 1125899906842624));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} PB", myValue / SnapCreatorUtils.PB));
                 return;
             }
 
-            if (myValue >= 1099511627776)
+            if (myValue >= SnapCreatorUtils.TB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} TB", myValue / 1099511627776));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} TB", myValue / SnapCreatorUtils.TB));
                 return;
             }
 
-            if (myValue >= 1073741824)
+            if (myValue >= SnapCreatorUtils.GB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} GB", myValue / 1073741824));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} GB", myValue / SnapCreatorUtils.GB));
                 return;
             }
 
-            if (myValue >= 1048576)
+            if (myValue >= SnapCreatorUtils.MB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} MB", myValue / 1048576));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} MB", myValue / SnapCreatorUtils.MB));
                 return;
             }
 
-            if (myValue >= 1024)
+            if (myValue >= SnapCreatorUtils.KB)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "} KB", myValue / 1024));
+                WriteObject(string.Format("{0:" + NumberFormatString + "} KB", myValue / SnapCreatorUtils.KB));
                 return;
             }
 
@@ -145,42 +145,42 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         {
             // The units are decimal, each step a factor of 1000, with no space before the suffix;
             // for example 2500000 with "0.0" gives "2.5M".
-            decimal myValue = System.Convert.ToDecimal(Value.Value);
+            decimal myValue = Value.Value;
 
             // Negative values never reach a suffix and are printed whole by the final line.
-            if (myValue >= 1000000000000000000)
+            if (myValue >= SnapCreatorUtils.EXA)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}E", myValue / 1000000000000000000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}E", myValue / SnapCreatorUtils.EXA));
                 return;
             }
 
-            if (myValue >= 1000000000000000)
+            if (myValue >= SnapCreatorUtils.PETA)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}P", myValue / 1000000000000000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}P", myValue / SnapCreatorUtils.PETA));
                 return;
             }
 
-            if (myValue >= 1000000000000)
+            if (myValue >= SnapCreatorUtils.TERA)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}T", myValue / 1000000000000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}T", myValue / SnapCreatorUtils.TERA));
                 return;
             }
 
-            if (myValue >= 1000000000)
+            if (myValue >= SnapCreatorUtils.GIGA)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}G", myValue / 1000000000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}G", myValue / SnapCreatorUtils.GIGA));
                 return;
             }
 
-            if (myValue >= 1000000)
+            if (myValue >= SnapCreatorUtils.MEGA)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}M", myValue / 1000000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}M", myValue / SnapCreatorUtils.MEGA));
                 return;
             }
 
-            if (myValue >= 1000)
+            if (myValue >= SnapCreatorUtils.KILO)
             {
-                WriteObject(string.Format("{0:" + NumberFormatString + "}k", myValue / 1000));
+                WriteObject(string.Format("{0:" + NumberFormatString + "}k", myValue / SnapCreatorUtils.KILO));
                 return;
             }
 
@@ -190,7 +190,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
 
         private void ProcessRecordPercent()
         {
-            decimal myValue = System.Convert.ToDecimal(Value.Value);
+            decimal myValue = Value.Value;
             // The value is printed as given, not multiplied by 100; for example 42.5 with "0.0"
             // gives "42.5%".
             WriteObject(string.Format("{0:" + NumberFormatString + "}%", myValue));
