@@ -173,7 +173,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
         {
             server.Credentials = credentials.GetNetworkCredential();
             // Example: no -Port gives 8443; -Port 9443 gives 9443.
-            server.Port = Port.HasValue ? Port.Value : (ushort)8443;
+            server.Port = Port.HasValue ? Port.Value : (ushort)ServerPort.HttpsSecurePort;
 
             server.Protocol = ServerProtocol.HTTPS;
 
@@ -253,7 +253,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             var result = endpoint.EngineClientV1.getApiVersion();
             // An exception from the call or the check skips Close below and propagates to
             // ProcessRecord.
-            if (((VersionedEndpointCollection)endpoint).CheckApiResult(result))
+            if (endpoint.CheckApiResult(result))
             {
                 // Only major and minor parts are kept, e.g. 1 and 3 give version "1.3".
                 server.EngineVersion = new Version(result.majorVersion, result.minorVersion);
