@@ -76,8 +76,6 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
 
             // Get the type of the input object
             Type objType = Object.GetType();
-            // props is not read below; each name is looked up again with GetProperty.
-            PropertyInfo[] props = objType.GetProperties(BindingFlags.Public | BindingFlags.Instance);
 
             // -All replaces the list of names with all writable public reference-type properties
             if (All.IsPresent)

@@ -123,7 +123,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
             endpoint.ClientCredentials.UserName.UserName = GetServerUserName();
             endpoint.ClientCredentials.UserName.Password = GetServerPassword();
 
-            (logger).DebugFormat("Opened client {0}", endpointUri);
+            logger.DebugFormat("Opened client {0}", endpointUri);
             WriteDebugFormat("Opened client {0}", endpointUri);
 
             return endpoint;
@@ -150,18 +150,18 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
                 if (endpoint.State != CommunicationState.Faulted)
                 {
                     endpoint.Close();
-                    (logger).DebugFormat("Closed client {0}", endpoint.Endpoint.Address.Uri.ToString());
+                    logger.DebugFormat("Closed client {0}", endpoint.Endpoint.Address.Uri.ToString());
                     WriteDebugFormat("Closed client {0}", endpoint.Endpoint.Address.Uri.ToString());
                 }
                 else
                 {
-                    (logger).DebugFormat("Client {0} faulted, skipping close", endpoint.Endpoint.Address.Uri.ToString());
+                    logger.DebugFormat("Client {0} faulted, skipping close", endpoint.Endpoint.Address.Uri.ToString());
                     WriteDebugFormat("Client {0} faulted, skipping close", endpoint.Endpoint.Address.Uri.ToString());
                 }
             }
             catch (Exception exception)
             {
-                (logger).Debug("Client " + endpoint.Endpoint.Address.Uri.ToString() + " close failed, aborting", exception);
+                logger.Debug("Client " + endpoint.Endpoint.Address.Uri.ToString() + " close failed, aborting", exception);
                 WriteDebug("Client " + endpoint.Endpoint.Address.Uri.ToString() + " close failed, aborting");
                 // Abort releases the channel without the graceful handshake, so a failed close
                 // still frees its resources and does not rethrow.
