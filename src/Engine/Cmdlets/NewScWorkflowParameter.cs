@@ -20,7 +20,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
         /// Gets or sets the number of objects to create.
         /// </summary>
         [Parameter(Mandatory = false, Position = 1, HelpMessage = "The number of objects to be created.")]
-        [ValidateRange(0, 2147483647)] // 0 to int.MaxValue
+        [ValidateRange(0, int.MaxValue)]
         public Int32? Count { get; set; }
 
         /// <summary>
