@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
     /// Gets availability of the Snap Creator agent.
     /// </summary>
     [OutputType(typeof(AgentPingModelData))]
-    [System.Management.Automation.CmdletAttribute("Get", "ScAgentStatus")]
+    [Cmdlet(VerbsCommon.Get, "ScAgentStatus")]
     public class GetScAgentStatus : ScEngineCmdlet
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Engine.Cmdlets
     /// <summary>
     /// Get a volume definition.
     /// </summary>
-    [Cmdlet("Get", "ScVolume")]
+    [Cmdlet(VerbsCommon.Get, "ScVolume")]
     [OutputType(typeof(VolumeModel))]
     public class GetScVolume : ScEngineCmdlet
     {
