@@ -110,11 +110,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Storage.Cmdlets
             {
                 // Verbose messages are written before the exit code check, so they are shown on
                 // failure too.
-                foreach (StorageV1.messageItem vm in result.messages)
+                foreach (StorageV1.messageItem message in result.messages)
                 {
-                    if (!String.IsNullOrEmpty(vm.message))
+                    if (!String.IsNullOrEmpty(message.message))
                     {
-                        this.WriteVerbose(vm.message);
+                        this.WriteVerbose(message.message);
                     }
                 }
             }
