@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// Add RBAC operations to permissions.
     /// </summary>
     [OutputType(typeof(permissionDTO))]
-    [System.Management.Automation.CmdletAttribute("Add", "ScRbacOperationToPermission", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsCommon.Add, "ScRbacOperationToPermission", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class AddScRbacOperationToPermission : ScRbacCmdlet
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// <summary>
     /// Add RBAC permissions to roles.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Add", "ScRbacPermissionToRole", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsCommon.Add, "ScRbacPermissionToRole", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(roleDTO))]
     public class AddScRbacPermissionToRole : ScRbacCmdlet
     {

@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// Add RBAC profiles to users.
     /// </summary>
     [OutputType(typeof(userDTO))]
-    [System.Management.Automation.CmdletAttribute("Add", "ScRbacProfileToUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsCommon.Add, "ScRbacProfileToUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class AddScRbacProfileToUser : ScRbacCmdlet
     {
         /// <summary>

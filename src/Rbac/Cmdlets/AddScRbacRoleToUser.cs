@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// Add RBAC roles to users.
     /// </summary>
     [OutputType(typeof(userDTO))]
-    [System.Management.Automation.CmdletAttribute("Add", "ScRbacRoleToUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsCommon.Add, "ScRbacRoleToUser", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     public class AddScRbacRoleToUser : ScRbacCmdlet
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// <summary>
     /// Gets RBAC operations.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Get", "ScRbacOperation", DefaultParameterSetName = "byName")]
+    [Cmdlet(VerbsCommon.Get, "ScRbacOperation", DefaultParameterSetName = "byName")]
     [OutputType(typeof(operationDTO))]
     public class GetScRbacOperation : ScRbacCmdlet
     {

@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// <summary>
     /// Gets RBAC permissions.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Get", "ScRbacPermission", DefaultParameterSetName = "byName")]
+    [Cmdlet(VerbsCommon.Get, "ScRbacPermission", DefaultParameterSetName = "byName")]
     [OutputType(typeof(permissionDTO))]
     public class GetScRbacPermission : ScRbacCmdlet
     {

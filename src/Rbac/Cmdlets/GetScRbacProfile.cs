@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// <summary>
     /// Gets RBAC profiles.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Get", "ScRbacProfile", DefaultParameterSetName = "byName")]
+    [Cmdlet(VerbsCommon.Get, "ScRbacProfile", DefaultParameterSetName = "byName")]
     [OutputType(typeof(profileDTO))]
     public class GetScRbacProfile : ScRbacCmdlet
     {

@@ -9,7 +9,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
     /// <summary>
     /// Gets RBAC Roles.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Get", "ScRbacRole", DefaultParameterSetName = "byName")]
+    [Cmdlet(VerbsCommon.Get, "ScRbacRole", DefaultParameterSetName = "byName")]
     [OutputType(typeof(roleDTO))]
     public class GetScRbacRole : ScRbacCmdlet
     {
