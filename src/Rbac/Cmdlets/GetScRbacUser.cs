@@ -25,7 +25,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         /// to only those users assigned the specified role.
         /// </summary>
         [Parameter(ParameterSetName="byRole", Mandatory=true, ValueFromPipelineByPropertyName=true, HelpMessage="Restrict results to those with the specified role.")]
-        [Alias(new string[] { "RoleName" })]
+        [Alias("RoleName")]
         public string WithRole { get; set; }
 
         /// <summary>
@@ -33,7 +33,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
         /// to only those users assigned the specified profile.
         /// </summary>
         [Parameter(ParameterSetName="byProfile", Mandatory=true, ValueFromPipelineByPropertyName=true, HelpMessage="Restrict results to those with the specified profile.")]
-        [Alias(new string[] { "ProfileName" })]
+        [Alias("ProfileName")]
         public string WithProfile { get; set; }
 
         /// <summary>
