@@ -82,8 +82,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
             // A missing or empty name returns every policy, enumerated as separate objects.
             if (string.IsNullOrEmpty(this.PolicyName))
             {
-                List<scPolicyDTO> matchingPolicies = GetPolicies();
-                this.WriteObject(matchingPolicies, true);
+                List<scPolicyDTO> policies = GetPolicies();
+                this.WriteObject(policies, true);
                 return;
             }
 
@@ -103,10 +103,10 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                 this.wildcardPattern = new WildcardPattern(this.PolicyName, this.wildcardOptions);
 
                 // Make the API call to get all policies
-                List<scPolicyDTO> matchingPolicies = GetPolicies();
+                List<scPolicyDTO> policies = GetPolicies();
 
                 // Filter using wildcard
-                foreach (scPolicyDTO p in matchingPolicies)
+                foreach (scPolicyDTO p in policies)
                 {
                     // Matches on p.name as the server returned it.
                     if (this.wildcardPattern.IsMatch(p.name))
@@ -225,7 +225,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
         private List<scPolicyDTO> GetPolicies()
         {
             // Initialize the list of policies
-            List<scPolicyDTO> matchingPolicies = new List<scPolicyDTO>(20);
+            List<scPolicyDTO> policies = new List<scPolicyDTO>(20);
 
             try
             {
@@ -233,20 +233,20 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                 policyListResult result = Endpoint.RepositoryClientV1.getPolicies();
                 if (!this.CheckApiResult(result))
                 {
-                    return matchingPolicies;
+                    return policies;
                 }
                 if (result.policies != null)
                 {
                     // A null policies array leaves the list empty, so callers can enumerate it
                     // without a null check.
-                    matchingPolicies.AddRange(result.policies);
+                    policies.AddRange(result.policies);
                 }
             }
             catch (Exception ex)
             {
                 HandleApiException(ex);
             }
-            return matchingPolicies;
+            return policies;
         }
         #endregion Private Work Methods
     }

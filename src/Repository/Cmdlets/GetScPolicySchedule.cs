@@ -69,8 +69,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
             // Get all options
             if (string.IsNullOrEmpty(this.ScheduleName))
             {
-                List<policySchedulerJobDTO> matchingSchedules = GetSchedules();
-                this.WriteObject(matchingSchedules, true);
+                List<policySchedulerJobDTO> schedules = GetSchedules();
+                this.WriteObject(schedules, true);
                 return;
             }
 
@@ -102,10 +102,10 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                 this.wildcardPattern = new WildcardPattern(this.ScheduleName, this.wildcardOptions);
 
                 // Make the API call to get all schedules
-                List<policySchedulerJobDTO> matchingSchedules = GetSchedules();
+                List<policySchedulerJobDTO> schedules = GetSchedules();
 
                 // Filter using wildcard
-                foreach (policySchedulerJobDTO s in matchingSchedules)
+                foreach (policySchedulerJobDTO s in schedules)
                 {
                     if (this.wildcardPattern.IsMatch(s.taskName))
                     {
@@ -122,9 +122,9 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
         private void ProcessRecordById()
         {
             // Make the API call to get all schedules
-            List<policySchedulerJobDTO> matchingSchedules = GetSchedules();
+            List<policySchedulerJobDTO> schedules = GetSchedules();
 
-            foreach (policySchedulerJobDTO s in matchingSchedules)
+            foreach (policySchedulerJobDTO s in schedules)
             {
                 // When idSpecified is false, id holds no server value, so it is not compared.
                 // Without this check a default id could match by accident.
@@ -142,7 +142,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
         private List<policySchedulerJobDTO> GetSchedules()
         {
             // Initialize the list of schedules
-            List<policySchedulerJobDTO> matchingSchedules = new List<policySchedulerJobDTO>(20);
+            List<policySchedulerJobDTO> schedules = new List<policySchedulerJobDTO>(20);
 
             try
             {
@@ -150,13 +150,13 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                 policySchedulerJobListResult result = Endpoint.RepositoryClientV1.getPolicySchedulerJobs();
                 if (!this.CheckApiResult(result))
                 {
-                    return matchingSchedules;
+                    return schedules;
                 }
 
                 // A null array from the server leaves the list empty, so callers never get null.
                 if (result.policySchedulerJobs != null)
                 {
-                    matchingSchedules.AddRange(result.policySchedulerJobs);
+                    schedules.AddRange(result.policySchedulerJobs);
                 }
             }
             catch (Exception ex)
@@ -164,7 +164,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                 HandleApiException(ex);
             }
 
-            return matchingSchedules;
+            return schedules;
         }
 
         #endregion Private Work Methods
