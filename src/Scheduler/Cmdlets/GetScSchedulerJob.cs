@@ -77,12 +77,12 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
         /// <summary>
         /// Get information about a specified job.
         /// </summary>
-        /// <param name="Id">The job ID.</param>
-        protected void ProcessRecordOne(int Id)
+        /// <param name="jobId">The job ID.</param>
+        protected void ProcessRecordOne(int jobId)
         {
             try
             {
-                var result = Endpoint.SchedulerClientV1.getJob(Id);
+                var result = Endpoint.SchedulerClientV1.getJob(jobId);
                 var isGoodResult = CheckApiResult(result);
                 if (!isGoodResult)
                 {
