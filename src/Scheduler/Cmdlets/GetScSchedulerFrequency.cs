@@ -3,7 +3,7 @@ using System.Management.Automation;
 
 using GaldaLor.SnapCreatorPS.Server.EngineV1;
 
-using SchedulerClientV1 = GaldaLor.SnapCreatorPS.Server.SchedulerV1;
+using GaldaLor.SnapCreatorPS.Server.SchedulerV1;
 
 namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
 {
@@ -11,7 +11,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
     /// Get supported job frequency settings.
     /// </summary>
     [Cmdlet(VerbsCommon.Get, "ScSchedulerFrequency")]
-    [OutputType(typeof(SchedulerClientV1.frequencyDTO))]
+    [OutputType(typeof(frequencyDTO))]
     public class GetScSchedulerFrequency : ScSchedulerCmdlet
     {
         /// <summary>
