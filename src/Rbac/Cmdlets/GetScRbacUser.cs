@@ -73,9 +73,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Rbac.Cmdlets
                     }
                     else
                     {
-                        // With no name given the wildcard field keeps whatever value it already
-                        // had, so ShouldWriteObjectBasedOnWildcard decides what an unfiltered
-                        // listing returns.
+                        // With no name given every user is written.
                         WriteByName(result.users, UserName);
                     }
                 }

@@ -53,8 +53,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
 
                     result rslt = Endpoint.RepositoryClientV1.updateBackupType(myBackupType);
 
-                    // CheckApiResult throws on a failed result, so this return happens only for a
-                    // null result.
+                    // CheckApiResult returns false for a null result, and for a failed one after
+                    // writing its error.
                     if (!CheckApiResult(rslt)) { return; }
 
                     if (PassThru)
@@ -67,8 +67,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
             }
             catch (Exception e)
             {
-                // Any failure, including the exception thrown by CheckApiResult, is reported
-                // through HandleApiException.
+                // Any other failure, such as a transport fault, is reported through
+                // HandleApiException.
                 HandleApiException(e);
             }
         }

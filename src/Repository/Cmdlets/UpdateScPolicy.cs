@@ -38,8 +38,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                     // set goes to the server in its default state.
                     result rslt = Endpoint.RepositoryClientV1.updatePolicy(Policy);
 
-                    // A failed result throws inside CheckApiResult, so this early return covers
-                    // only a null result.
+                    // CheckApiResult returns false for a null result, and for a failed one after
+                    // writing its error.
                     if (!CheckApiResult(rslt)) { return; }
 
                     if (PassThru)

@@ -38,8 +38,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                     // a complete object, typically one fetched from the server.
                     result rslt = Endpoint.RepositoryClientV1.updatePolicySchedulerJob(Schedule);
 
-                    // CheckApiResult throws on a non-success result; false comes back only for a
-                    // null result.
+                    // CheckApiResult returns false for a null result, and for a failed one after
+                    // writing its error.
                     if (!CheckApiResult(rslt)) { return; }
 
                     if (PassThru)
