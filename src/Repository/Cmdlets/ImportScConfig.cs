@@ -75,7 +75,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result stops here, so nothing is written even with -PassThru.
                         return;
                     }
-                    if ((bool) PassThru)
+                    if (PassThru)
                     {
                         // The config is read back from the repository, not echoed from the lines
                         // that were sent.

@@ -74,7 +74,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         {
                             return;
                         }
-                        if ((bool) PassThru)
+                        if (PassThru)
                         {
                             // null reads back the global config that has no profile, matching the
                             // import above.
@@ -91,7 +91,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                     {
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         GetAndWriteGlobalConfigToPipeline(profile);
                     }

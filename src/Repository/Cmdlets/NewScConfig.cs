@@ -38,7 +38,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result ends this record without output.
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         // Reads the config back by the name inside the object, so the output shows
                         // what the repository stored.

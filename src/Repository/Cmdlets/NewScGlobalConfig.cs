@@ -43,7 +43,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         {
                             return;
                         }
-                        if ((bool)PassThru)
+                        if (PassThru)
                         {
                             // null reads back the global config that has no profile, matching the
                             // create above.
@@ -61,7 +61,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result ends this record without output.
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         GetAndWriteGlobalConfigToPipeline(ProfileName);
                     }

@@ -40,7 +40,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result ends this record without output.
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         // Reads back under NewName, the name the rename asked for, not under
                         // ProfileName.

@@ -38,7 +38,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result ends this record without output.
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         // Reads the config back by name, so the output shows the repository's copy
                         // after the update.

@@ -43,7 +43,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         {
                             return;
                         }
-                        if ((bool)PassThru)
+                        if (PassThru)
                         {
                             // null reads back the global config that has no profile, matching the
                             // update above.
@@ -60,7 +60,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                     {
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         GetAndWriteGlobalConfigToPipeline(ProfileName);
                     }

@@ -34,7 +34,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
                         // A failed result ends this record without output.
                         return;
                     }
-                    if ((bool)PassThru)
+                    if (PassThru)
                     {
                         // Reads the profile back by name, so the output shows the repository's
                         // copy after the update.
