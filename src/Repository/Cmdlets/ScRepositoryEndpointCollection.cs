@@ -116,11 +116,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Repository.Cmdlets
             {
                 // Server messages are written as verbose output before the exit code is judged, so
                 // they appear even when the call fails.
-                foreach (RepositoryV1.messageItem vm in result.messages)
+                foreach (RepositoryV1.messageItem message in result.messages)
                 {
-                    if (!String.IsNullOrEmpty(vm.message))
+                    if (!String.IsNullOrEmpty(message.message))
                     {
-                        this.WriteVerbose(vm.message);
+                        this.WriteVerbose(message.message);
                     }
                 }
             }

@@ -114,11 +114,11 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
             {
                 // Server messages are written as verbose output first, so they are visible whether
                 // or not the call succeeded.
-                foreach (SchedulerV1.messageItem vm in result.messages)
+                foreach (SchedulerV1.messageItem message in result.messages)
                 {
-                    if (!String.IsNullOrEmpty(vm.message))
+                    if (!String.IsNullOrEmpty(message.message))
                     {
-                        this.WriteVerbose(vm.message);
+                        this.WriteVerbose(message.message);
                     }
                 }
             }
