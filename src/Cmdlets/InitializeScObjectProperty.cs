@@ -9,8 +9,8 @@ namespace GaldaLor.SnapCreatorPS.Server.Cmdlets
     /// <summary>
     /// Initializes properties of an object with new instances or arrays.
     /// </summary>
-    [System.Management.Automation.CmdletAttribute("Initialize", "ScObjectProperty")]
-    [System.Management.Automation.OutputTypeAttribute(new[] { "System.Object" })]
+    [Cmdlet(VerbsData.Initialize, "ScObjectProperty")]
+    [OutputType(new[] { "System.Object" })]
     public class InitializeScObjectProperty : Cmdlet
     {
         /// <summary>
