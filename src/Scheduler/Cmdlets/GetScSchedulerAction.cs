@@ -7,7 +7,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
     /// <summary>
     /// Get list of supported job actions.
     /// </summary>
-    [Cmdlet("Get", "ScSchedulerAction")]
+    [Cmdlet(VerbsCommon.Get, "ScSchedulerAction")]
     [OutputType(typeof(actionDTO))]
     public class GetScSchedulerAction : ScSchedulerCmdlet
     {

@@ -7,7 +7,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
     /// <summary>
     /// Get job information.
     /// </summary>
-    [Cmdlet("Get", "ScSchedulerJob", DefaultParameterSetName = "All")]
+    [Cmdlet(VerbsCommon.Get, "ScSchedulerJob", DefaultParameterSetName = "All")]
     [OutputType(typeof(jobDTO))]
     public class GetScSchedulerJob : ScSchedulerCmdlet
     {

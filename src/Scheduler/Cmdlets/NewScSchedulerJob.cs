@@ -8,7 +8,7 @@ namespace GaldaLor.SnapCreatorPS.Server.Scheduler.Cmdlets
     /// <summary>
     /// New command for creating new jobs with Scheduler.
     /// </summary>
-    [Cmdlet("New", "ScSchedulerJob", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
+    [Cmdlet(VerbsCommon.New, "ScSchedulerJob", SupportsShouldProcess = true, ConfirmImpact = ConfirmImpact.Low)]
     [OutputType(typeof(jobDTO))]
     public class NewScSchedulerJob : ScSchedulerCmdlet
     {
